@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
@@ -41,7 +42,7 @@ namespace Evaluating.Tests
             SaveAnswers(incId, 2);
         }
 
-        public static System.Collections.Generic.List<string> Evaluate(frmCompanyInfo frm, string industry, string scale)
+        public static List<string> Evaluate(frmCompanyInfo frm, string industry, string scale)
         {
             frm.setPageTab(3);
             Application.DoEvents();

@@ -2120,6 +2120,8 @@ namespace Evaluating
 				string info3 = "";
 				WebService ws = new WebService();
 				DataTable dtCon = ws.getFinanceInfo(_inc_Id);
+				// Step 2 may have saved the other kind of finance data since the form opened.
+				_financeType = GetFinanceType();
 				// If no finance row exists, all four financial groups stay 0 and only the
 				// qualitative score counts.
 				if (dtCon.Rows.Count > 0) {

@@ -141,6 +141,9 @@ namespace Evaluating.Tests
                 for (int i = 1; i <= 34; i++)
                     Ui.Box(uc, "tbCon_C_" + i).Text = i.ToString();
                 CollectionAssert.AreEqual(new[] { "本次编辑操作成功" }, Ui.Click(Ui.Get<Button>(uc, "btnSubmit")));
+                // step 4 on the same form already takes the statement path
+                CollectionAssert.IsEmpty(Evaluate(frm, "1", "1"));
+                Assert.AreEqual("25 分", Score(frm, "lbSorce15"));
             }
             using (frmCompanyInfo frm = Ui.Open(104))
             {

@@ -2113,10 +2113,10 @@ namespace Evaluating
 				// rows.
 				int GGMS = System.Convert.ToInt32(this.cbCompanyScale.SelectedValue);
 				int HY = System.Convert.ToInt32(this.cbIndustry.SelectedValue);
-				int 财务支持力度 = 0;
-				int 企业发展能力 = 0;
-				int 规划与维持能力 = 0;
-				int 业绩与贡献能力 = 0;
+				int 财务效益 = 0;
+				int 资产营运 = 0;
+				int 偿债能力 = 0;
+				int 发展能力 = 0;
 				string info3 = "";
 				WebService ws = new WebService();
 				DataTable dtCon = ws.getFinanceInfo(_inc_Id);
@@ -2135,24 +2135,24 @@ namespace Evaluating
 						double DebtTangible = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_4"]);
 						double Reverse = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_5"]);
 						double Operation = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_6"]);
-						财务支持力度 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 1, Current, Quick, CurrentADebt, DebtTangible, Reverse, Operation));
+						财务效益 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 1, Current, Quick, CurrentADebt, DebtTangible, Reverse, Operation));
 						double Times = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_7"]);
 						double click = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_8"]);
 						double bills = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_9"]);
 						double Turnover = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_10"]);
 						double Total = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_11"]);
-						企业发展能力 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 2, Times, click, bills, Turnover, Total, 0));
+						资产营运 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 2, Times, click, bills, Turnover, Total, 0));
 						double DebtRate = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_12"]);
 						double regain = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_13"]);
 						double ratio = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_14"]);
 						double Interest = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_15"]);
-						规划与维持能力 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 3, DebtRate, regain, ratio, Interest, 0, 0));
+						偿债能力 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 3, DebtRate, regain, ratio, Interest, 0, 0));
 						double ROA = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_16"]);
 						double ROE = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_17"]);
 						double ROIC = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_18"]);
 						double COGS = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_19"]);
 						double FCF = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_20"]);
-						业绩与贡献能力 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 4, ROA, ROE, ROIC, COGS, FCF, 0));
+						发展能力 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 4, ROA, ROE, ROIC, COGS, FCF, 0));
 						// The slash-separated order of this string is what the result page
 						// receives as cwinfo. In the statement path it stays empty.
 						info3 += Current + "/" + Quick + "/" + DebtTangible + "/" + Times + "/" + click + "/" + Turnover + "/" + 
@@ -2174,7 +2174,7 @@ namespace Evaluating
 						IncomeTaxPaid = (System.Convert.ToDouble(dtCon.Rows[0]["Con_B_67"])) / (System.Convert.ToDouble(dtCon.Rows[0]["Con_B_30"])) * 100;
 						double CurrentAssetProfitPer = 0;
 						CurrentAssetProfitPer = (System.Convert.ToDouble(dtCon.Rows[0]["Con_B_30"])) / ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_10"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_18"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_20"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_28"]))) * 100;
-						财务支持力度 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 1, RoeYOY, ROIC, NetAsset2Liability, FreeCashToLiabilitiesBalance, IncomeTaxPaid, CurrentAssetProfitPer));
+						财务效益 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 1, RoeYOY, ROIC, NetAsset2Liability, FreeCashToLiabilitiesBalance, IncomeTaxPaid, CurrentAssetProfitPer));
 						double NetCurrnentProfitPer = 0;
 						NetCurrnentProfitPer = (System.Convert.ToDouble(dtCon.Rows[0]["Con_C_2"])) / ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_49"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_50"])) / 2) * 100;
 						double NetBussinessProfitPer = 0;
@@ -2185,9 +2185,9 @@ namespace Evaluating
 						ProfitSalePer = (System.Convert.ToDouble(dtCon.Rows[0]["Con_C_2"])) / ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_9"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_10"])) / 2) * 100;
 						// Only four indicators are scored here, for a maximum of 20. The fixed 3
 						// that follows lifts this group to a maximum of 23.
-						企业发展能力 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 2, NetCurrnentProfitPer, NetBussinessProfitPer, SellExepensesPer, ProfitSalePer, 0, 0));
+						资产营运 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 2, NetCurrnentProfitPer, NetBussinessProfitPer, SellExepensesPer, ProfitSalePer, 0, 0));
 						// Fixed points added on the statement path only.
-						企业发展能力 += 3;
+						资产营运 += 3;
 						double ROA = System.Convert.ToDouble(dtCon.Rows[0]["Con_B_62"]) / ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_50"]))) * 100;
 						double CurrentZC2XJL = 0;
 						CurrentZC2XJL = (System.Convert.ToDouble(dtCon.Rows[0]["Con_C_30"])) / ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_64"]))) * 100;
@@ -2195,13 +2195,13 @@ namespace Evaluating
 						LRCurrert = (System.Convert.ToDouble(dtCon.Rows[0]["Con_B_66"])) / ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_4"]))) * 100;
 						double COGS = 0;
 						COGS = ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_6"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_54"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_56"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_10"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_14"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_58"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_60"])) / System.Convert.ToDouble(dtCon.Rows[0]["Con_B_4"])) * 100;
-						规划与维持能力 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 3, ROA, CurrentZC2XJL, LRCurrert, COGS, 0, 0));
+						偿债能力 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 3, ROA, CurrentZC2XJL, LRCurrert, COGS, 0, 0));
 						double NetAsset = ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_48"])) - System.Convert.ToDouble(dtCon.Rows[0]["Con_B_47"])) / System.Convert.ToDouble(dtCon.Rows[0]["Con_B_47"]) * 100;
 						// Only indicator b carries a value; the 0 placeholders can still score,
 						// depending on their thresholds. The fixed 5 that follows applies on the
 						// statement path only.
-						业绩与贡献能力 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 4, 0, NetAsset, 0, 0, 0, 0));
-						业绩与贡献能力 += 5;
+						发展能力 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 4, 0, NetAsset, 0, 0, 0, 0));
+						发展能力 += 5;
 					}
 				}
 				//同时加载企业的基本信息
@@ -2469,14 +2469,14 @@ namespace Evaluating
 					}
 				} 
 
-				lbSorce15.Text = 财务支持力度 + " 分";
-				lbSorce16.Text = 企业发展能力 + " 分";
-				lbSorce17.Text = 规划与维持能力 + " 分";
-				lbSorce18.Text = 业绩与贡献能力 + " 分";
+				lbSorce15.Text = 财务效益 + " 分";
+				lbSorce16.Text = 资产营运 + " 分";
+				lbSorce17.Text = 偿债能力 + " 分";
+				lbSorce18.Text = 发展能力 + " 分";
 				lbSorce19.Text = yxd.ToString("0.0") + " 分";
 				// The four financial group scores add up to at most 30 + 25 + 20 + 25 = 100 and
 				// carry a weight of 0.6. For example, a financial sum of 80 gives 48.
-				lbSorce11.Text = (System.Convert.ToDouble((财务支持力度 + 企业发展能力 + 规划与维持能力 + 业绩与贡献能力)) * 0.6).ToString() + " 分";
+				lbSorce11.Text = (System.Convert.ToDouble((财务效益 + 资产营运 + 偿债能力 + 发展能力)) * 0.6).ToString() + " 分";
 				// The qualitative score is first rounded to one decimal, the same value lbSorce19
 				// shows, and then weighted by 0.4. For example, 71.34 becomes 71.3, which gives
 				// 28.52.
@@ -2484,12 +2484,12 @@ namespace Evaluating
 				// The total is the financial sum times 0.6 plus the rounded qualitative score
 				// times 0.4. For example, 80 × 0.6 + 71.3 × 0.4 = 76.52. Get_JB then receives 77,
 				// which grades BBB.
-				lbSorce10.Text = (System.Convert.ToDouble((财务支持力度 + 企业发展能力 + 规划与维持能力 + 业绩与贡献能力)) * 0.6 + (System.Convert.ToDouble(yxd.ToString("0.0"))) * 0.4).ToString() + " 分";
+				lbSorce10.Text = (System.Convert.ToDouble((财务效益 + 资产营运 + 偿债能力 + 发展能力)) * 0.6 + (System.Convert.ToDouble(yxd.ToString("0.0"))) * 0.4).ToString() + " 分";
 				// The weighted total is cut to an int before grading, and Convert.ToInt32 on a
 				// double rounds half to even. For example, 90.5 becomes 90 and grades A, while
 				// 91.5 becomes 92 and grades AA. Grading is therefore done on the rounded value,
 				// not on the text shown in lbSorce10.
-				this.lbSorce13.Text = this.Get_JB(System.Convert.ToInt32(System.Convert.ToDouble((财务支持力度 + 企业发展能力 + 规划与维持能力 + 业绩与贡献能力)) * 0.6 + System.Convert.ToDouble(yxd.ToString("0.0")) * 0.4));
+				this.lbSorce13.Text = this.Get_JB(System.Convert.ToInt32(System.Convert.ToDouble((财务效益 + 资产营运 + 偿债能力 + 发展能力)) * 0.6 + System.Convert.ToDouble(yxd.ToString("0.0")) * 0.4));
 
 				// The result table is hidden at design time and is only shown after a calculation.
 				lbSorce15.Visible = true;
@@ -2551,9 +2551,9 @@ namespace Evaluating
 				double Parameter_F_3 = System.Convert.ToDouble(dt.Rows[0]["Parameter_f_3"]);
 				double Parameter_F_4 = System.Convert.ToDouble(dt.Rows[0]["Parameter_f_4"]);
 				double Parameter_F_5 = System.Convert.ToDouble(dt.Rows[0]["Parameter_f_5"]);
-				//计算 偿债能力,经营周期,现金流量,经营稳定性,资产结构信用状况 分数
+				//计算 财务效益,资产营运,偿债能力,发展能力信用状况 分数
 				if (Parameter_Type == 1) {
-					#region 偿债能力
+					#region 财务效益
 					// Each indicator earns 0 to 5 points. Thresholds are expected to run from high
 					// to low (_1 ≥ _2 ≥ … ≥ _5). The value of && binds tighter than ||, so each
 					// branch reads as "(below the previous threshold and above this one) or equal
@@ -2641,7 +2641,7 @@ namespace Evaluating
 					}
 					#endregion
 				} else if (Parameter_Type == 2) {
-					#region 经营周期
+					#region 资产营运
 					// Type 2 reads only indicators a to e, so the sixth argument the callers pass
 					// has no effect here.
 					if (Info_a > Parameter_A_1 || Info_a == Parameter_A_1) {
@@ -2711,7 +2711,7 @@ namespace Evaluating
 					}
 					#endregion
 				} else if (Parameter_Type == 3) {
-					#region 现金流量
+					#region 偿债能力
 					// Type 3 reads only indicators a to d.
 					if (Info_a > Parameter_A_1 || Info_a == Parameter_A_1) {
 						resultSorce += 5;
@@ -2767,7 +2767,7 @@ namespace Evaluating
 					}
 					#endregion
 				} else if (Parameter_Type == 4) {
-					#region 经营稳定性
+					#region 发展能力
 					// Type 4 reads indicators a to e. A 0 passed as a placeholder is still
 					// compared with its thresholds, so it earns points whenever that threshold is
 					// 0 or below.

@@ -2117,7 +2117,7 @@ namespace Evaluating
 				int 资产营运 = 0;
 				int 偿债能力 = 0;
 				int 发展能力 = 0;
-				string info3 = "";
+				string cwinfo = "";
 				WebService ws = new WebService();
 				DataTable dtCon = ws.getFinanceInfo(_inc_Id);
 				// Step 2 may have saved the other kind of finance data since the form opened.
@@ -2129,34 +2129,34 @@ namespace Evaluating
 					// so values carry only about 7 significant digits. Each call groups the
 					// indicators as a to f for one parameter type.
 					if (_financeType == 1) {
-						double Current = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_1"]);
-						double Quick = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_2"]);
-						double CurrentADebt = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_3"]);
-						double DebtTangible = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_4"]);
-						double Reverse = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_5"]);
-						double Operation = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_6"]);
-						财务效益 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 1, Current, Quick, CurrentADebt, DebtTangible, Reverse, Operation));
-						double Times = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_7"]);
-						double click = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_8"]);
-						double bills = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_9"]);
-						double Turnover = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_10"]);
-						double Total = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_11"]);
-						资产营运 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 2, Times, click, bills, Turnover, Total, 0));
-						double DebtRate = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_12"]);
-						double regain = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_13"]);
-						double ratio = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_14"]);
-						double Interest = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_15"]);
-						偿债能力 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 3, DebtRate, regain, ratio, Interest, 0, 0));
-						double ROA = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_16"]);
-						double ROE = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_17"]);
-						double ROIC = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_18"]);
-						double COGS = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_19"]);
-						double FCF = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_20"]);
-						发展能力 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 4, ROA, ROE, ROIC, COGS, FCF, 0));
+						double Con_A_1 = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_1"]);
+						double Con_A_2 = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_2"]);
+						double Con_A_3 = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_3"]);
+						double Con_A_4 = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_4"]);
+						double Con_A_5 = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_5"]);
+						double Con_A_6 = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_6"]);
+						财务效益 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 1, Con_A_1, Con_A_2, Con_A_3, Con_A_4, Con_A_5, Con_A_6));
+						double Con_A_7 = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_7"]);
+						double Con_A_8 = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_8"]);
+						double Con_A_9 = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_9"]);
+						double Con_A_10 = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_10"]);
+						double Con_A_11 = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_11"]);
+						资产营运 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 2, Con_A_7, Con_A_8, Con_A_9, Con_A_10, Con_A_11, 0));
+						double Con_A_12 = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_12"]);
+						double Con_A_13 = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_13"]);
+						double Con_A_14 = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_14"]);
+						double Con_A_15 = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_15"]);
+						偿债能力 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 3, Con_A_12, Con_A_13, Con_A_14, Con_A_15, 0, 0));
+						double Con_A_16 = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_16"]);
+						double Con_A_17 = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_17"]);
+						double Con_A_18 = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_18"]);
+						double Con_A_19 = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_19"]);
+						double Con_A_20 = System.Convert.ToSingle(dtCon.Rows[0]["Con_A_20"]);
+						发展能力 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 4, Con_A_16, Con_A_17, Con_A_18, Con_A_19, Con_A_20, 0));
 						// The slash-separated order of this string is what the result page
 						// receives as cwinfo. In the statement path it stays empty.
-						info3 += Current + "/" + Quick + "/" + DebtTangible + "/" + Times + "/" + click + "/" + Turnover + "/" + 
-							DebtRate + "/" + Interest + "/" + ratio + "/财务资料获取/审计单位";
+						cwinfo += Con_A_1 + "/" + Con_A_2 + "/" + Con_A_4 + "/" + Con_A_7 + "/" + Con_A_8 + "/" + Con_A_10 + "/" + 
+							Con_A_12 + "/" + Con_A_15 + "/" + Con_A_14 + "/财务资料获取/审计单位";
 					}
                    else if (_financeType == 2) {
 						// The statement path derives its ratios as percentages. Several of them
@@ -2497,7 +2497,7 @@ namespace Evaluating
 				// The URL is built from the label texts, so it must come after every label has
 				// been set. The scores travel with their " 分" suffix. Until this runs, _url is
 				// null and the result page gets no query.
-				_url = "Information.aspx?cwinfo=" + System.Web.HttpUtility.UrlEncode(info3)
+				_url = "Information.aspx?cwinfo=" + System.Web.HttpUtility.UrlEncode(cwinfo)
 					+ "&Inc_ID=" + System.Web.HttpUtility.UrlEncode(this._inc_Id.ToString()) + "&a="
 					+ System.Web.HttpUtility.UrlEncode(lbSorce15.Text.Trim()) + "&b=" + System.Web.HttpUtility.UrlEncode(lbSorce16.Text.Trim())
 					+ "&c=" + System.Web.HttpUtility.UrlEncode(lbSorce17.Text.Trim()) + "&d=" + System.Web.HttpUtility.UrlEncode(lbSorce18.Text.Trim())

@@ -2211,260 +2211,260 @@ namespace Evaluating
 					// 1 to 5 adds nothing. The per-item maxima are: 2.4, 4.8, 4.8, 3, 3, 2, 2, 10,
 					// 4, 3, 3, 10, 8, 5, 5, 8, 2, 10 and 10. These sum to 100, matching the
 					// "总分100分" label, and all-5 answers sum to 20.
-					int employee, ildeder, highmanages, majution, interboundall, productall, productranges, quality, organism, rules, security, create, wit, advrasing, manager, sallall, facilities, evataeness;
+					int xl, hyjy, gljy, cpdbqk, cxl, shfwzl, cpyxfw, fwzl, qyzzjg, nbgzzd, aqzrsg, cxnl, fzzl, dxyswhcd, gwjndbcd, sblyl, yffyzxssrdze, jbss;
 					//企业基本信息里面的学历
-					employee = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_1"]);
+					xl = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_1"]);
 					// Education is capped at 3 × 0.8 = 2.4. Lower codes step down by 0.2 of that
 					// cap, so code 3 gives 3 × 0.8 × 0.6 = 1.44.
-					if (employee == 1) {
+					if (xl == 1) {
 						yxd += System.Convert.ToSingle(3 * 0.8);
-					} else if (employee == 2) {
+					} else if (xl == 2) {
 						yxd += System.Convert.ToSingle(3 * 0.8 * 0.8);
-					} else if (employee == 3) {
+					} else if (xl == 3) {
 						yxd += System.Convert.ToSingle(3 * 0.8 * 0.6);
-					} else if (employee == 4) {
+					} else if (xl == 4) {
 						yxd += System.Convert.ToSingle(3 * 0.8 * 0.4);
-					} else if (employee == 5) {
+					} else if (xl == 5) {
 						yxd += System.Convert.ToSingle(3 * 0.8 * 0.2);
 					}
 					//从业时间
-					ildeder = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_2"]);
+					hyjy = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_2"]);
 					// Industry experience is capped at 6 × 0.8 = 4.8. Code 5 gives 0.96.
-					if (ildeder == 1) {
+					if (hyjy == 1) {
 						yxd += System.Convert.ToSingle(6 * 0.8);
-					} else if (ildeder == 2) {
+					} else if (hyjy == 2) {
 						yxd += System.Convert.ToSingle(6 * 0.8 * 0.8);
-					} else if (ildeder == 3) {
+					} else if (hyjy == 3) {
 						yxd += System.Convert.ToSingle(6 * 0.8 * 0.6);
-					} else if (ildeder == 4) {
+					} else if (hyjy == 4) {
 						yxd += System.Convert.ToSingle(6 * 0.8 * 0.4);
-					} else if (ildeder == 5) {
+					} else if (hyjy == 5) {
 						yxd += System.Convert.ToSingle(6 * 0.8 * 0.2);
 					}
 					//高管
-					highmanages = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_3"]);
-					if (highmanages == 1) {
+					gljy = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_3"]);
+					if (gljy == 1) {
 						yxd += System.Convert.ToSingle(6 * 0.8);
-					} else if (highmanages == 2) {
+					} else if (gljy == 2) {
 						yxd += System.Convert.ToSingle(6 * 0.8 * 0.8);
-					} else if (highmanages == 3) {
+					} else if (gljy == 3) {
 						yxd += System.Convert.ToSingle(6 * 0.8 * 0.6);
-					} else if (highmanages == 4) {
+					} else if (gljy == 4) {
 						yxd += System.Convert.ToSingle(6 * 0.8 * 0.4);
-					} else if (highmanages == 5) {
+					} else if (gljy == 5) {
 						yxd += System.Convert.ToSingle(6 * 0.8 * 0.2);
 					}
-					//技术成熟程度
-					majution = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_4"]);
+					//产品达标情况
+					cpdbqk = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_4"]);
 					// Codes 1 to 5 here give the full weight times 1, 0.8, 0.6, 0.4 and 0.2. For
 					// example, code 2 gives 3 × 0.8 = 2.4.
-					if (majution == 1) {
+					if (cpdbqk == 1) {
 						yxd += System.Convert.ToSingle(3);
-					} else if (majution == 2) {
+					} else if (cpdbqk == 2) {
 						yxd += System.Convert.ToSingle(3 * 0.8);
-					} else if (majution == 3) {
+					} else if (cpdbqk == 3) {
 						yxd += System.Convert.ToSingle(3 * 0.6);
-					} else if (majution == 4) {
+					} else if (cpdbqk == 4) {
 						yxd += System.Convert.ToSingle(3 * 0.4);
-					} else if (majution == 5) {
+					} else if (cpdbqk == 5) {
 						yxd += System.Convert.ToSingle(3 * 0.2);
 					}
 					//产销比
-					interboundall = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_5"]);
-					if (interboundall == 1) {
+					cxl = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_5"]);
+					if (cxl == 1) {
 						yxd += System.Convert.ToSingle(3);
-					} else if (interboundall == 2) {
+					} else if (cxl == 2) {
 						yxd += System.Convert.ToSingle(3 * 0.8);
-					} else if (interboundall == 3) {
+					} else if (cxl == 3) {
 						yxd += System.Convert.ToSingle(3 * 0.6);
-					} else if (interboundall == 4) {
+					} else if (cxl == 4) {
 						yxd += System.Convert.ToSingle(3 * 0.4);
-					} else if (interboundall == 5) {
+					} else if (cxl == 5) {
 						yxd += System.Convert.ToSingle(3 * 0.2);
 					}
-					//产品的状况
-					productall = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_6"]);
-					if (productall == 1) {
+					//售后服务质量
+					shfwzl = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_6"]);
+					if (shfwzl == 1) {
 						yxd += System.Convert.ToSingle(2);
-					} else if (productall == 2) {
+					} else if (shfwzl == 2) {
 						yxd += System.Convert.ToSingle(2 * 0.8);
-					} else if (productall == 3) {
+					} else if (shfwzl == 3) {
 						yxd += System.Convert.ToSingle(2 * 0.6);
-					} else if (productall == 4) {
+					} else if (shfwzl == 4) {
 						yxd += System.Convert.ToSingle(2 * 0.4);
-					} else if (productall == 5) {
+					} else if (shfwzl == 5) {
 						yxd += System.Convert.ToSingle(2 * 0.2);
 					}
 					//销售
-					productranges = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_7"]);
-					if (productranges == 1) {
+					cpyxfw = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_7"]);
+					if (cpyxfw == 1) {
 						yxd += System.Convert.ToSingle(2);
-					} else if (productranges == 2) {
+					} else if (cpyxfw == 2) {
 						yxd += System.Convert.ToSingle(2 * 0.8);
-					} else if (productranges == 3) {
+					} else if (cpyxfw == 3) {
 						yxd += System.Convert.ToSingle(2 * 0.6);
-					} else if (productranges == 4) {
+					} else if (cpyxfw == 4) {
 						yxd += System.Convert.ToSingle(2 * 0.4);
-					} else if (productranges == 5) {
+					} else if (cpyxfw == 5) {
 						yxd += System.Convert.ToSingle(2 * 0.2);
 					}
 					//服务质量
-					quality = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_8"]);
+					fwzl = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_8"]);
 					// Items with weight 10 step down by 2 per code, so code 1 gives 10 and code 5
 					// gives 2.
-					if (quality == 1) {
+					if (fwzl == 1) {
 						yxd += 10;
-					} else if (quality == 2) {
+					} else if (fwzl == 2) {
 						yxd += 8;
-					} else if (quality == 3) {
+					} else if (fwzl == 3) {
 						yxd += 6;
-					} else if (quality == 4) {
+					} else if (fwzl == 4) {
 						yxd += 4;
-					} else if (quality == 5) {
+					} else if (fwzl == 5) {
 						yxd += 2;
 					}
 					//企业状况
-					organism = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_9"]);
-					if (organism == 1) {
+					qyzzjg = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_9"]);
+					if (qyzzjg == 1) {
 						yxd += System.Convert.ToSingle(4);
-					} else if (organism == 2) {
+					} else if (qyzzjg == 2) {
 						yxd += System.Convert.ToSingle(4 * 0.8);
-					} else if (organism == 3) {
+					} else if (qyzzjg == 3) {
 						yxd += System.Convert.ToSingle(4 * 0.6);
-					} else if (organism == 4) {
+					} else if (qyzzjg == 4) {
 						yxd += System.Convert.ToSingle(4 * 0.4);
-					} else if (organism == 5) {
+					} else if (qyzzjg == 5) {
 						yxd += System.Convert.ToSingle(4 * 0.2);
 					}
 					//内部规章制度
-					rules = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_10"]);
-					if (rules == 1) {
+					nbgzzd = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_10"]);
+					if (nbgzzd == 1) {
 						yxd += System.Convert.ToSingle(3);
-					} else if (rules == 2) {
+					} else if (nbgzzd == 2) {
 						yxd += System.Convert.ToSingle(3 * 0.8);
-					} else if (rules == 3) {
+					} else if (nbgzzd == 3) {
 						yxd += System.Convert.ToSingle(3 * 0.6);
-					} else if (rules == 4) {
+					} else if (nbgzzd == 4) {
 						yxd += System.Convert.ToSingle(3 * 0.4);
-					} else if (rules == 5) {
+					} else if (nbgzzd == 5) {
 						yxd += System.Convert.ToSingle(3 * 0.2);
 					}
 					//安全责任
-					security = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_11"]);
-					if (security == 1) {
+					aqzrsg = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_11"]);
+					if (aqzrsg == 1) {
 						yxd += System.Convert.ToSingle(3);
-					} else if (security == 2) {
+					} else if (aqzrsg == 2) {
 						yxd += System.Convert.ToSingle(3 * 0.8);
-					} else if (security == 3) {
+					} else if (aqzrsg == 3) {
 						yxd += System.Convert.ToSingle(3 * 0.6);
-					} else if (security == 4) {
+					} else if (aqzrsg == 4) {
 						yxd += System.Convert.ToSingle(3 * 0.4);
-					} else if (security == 5) {
+					} else if (aqzrsg == 5) {
 						yxd += System.Convert.ToSingle(3 * 0.2);
 					}
 					//开创能力
-					create = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_12"]);
-					if (create == 1) {
+					cxnl = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_12"]);
+					if (cxnl == 1) {
 						yxd += 10;
-					} else if (create == 2) {
+					} else if (cxnl == 2) {
 						yxd += 8;
-					} else if (create == 3) {
+					} else if (cxnl == 3) {
 						yxd += 6;
-					} else if (create == 4) {
+					} else if (cxnl == 4) {
 						yxd += 4;
-					} else if (create == 5) {
+					} else if (cxnl == 5) {
 						yxd += 2;
 					}
 					//发展战略
-					wit = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_13"]);
-					if (wit == 1) {
+					fzzl = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_13"]);
+					if (fzzl == 1) {
 						yxd += 8;
-					} else if (wit == 2) {
+					} else if (fzzl == 2) {
 						yxd += System.Convert.ToSingle(8 * 0.8);
-					} else if (wit == 3) {
+					} else if (fzzl == 3) {
 						yxd += System.Convert.ToSingle(8 * 0.6);
-					} else if (wit == 4) {
+					} else if (fzzl == 4) {
 						yxd += System.Convert.ToSingle(8 * 0.4);
-					} else if (wit == 5) {
+					} else if (fzzl == 5) {
 						yxd += System.Convert.ToSingle(8 * 0.2);
 					}
 					//本科
-					advrasing = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_14"]);
+					dxyswhcd = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_14"]);
 					// Items with weight 5 step down by 1 per code, giving 5, 4, 3, 2 and 1.
-					if (advrasing == 1) {
+					if (dxyswhcd == 1) {
 						yxd += System.Convert.ToSingle(5);
-					} else if (advrasing == 2) {
+					} else if (dxyswhcd == 2) {
 						yxd += System.Convert.ToSingle(4);
-					} else if (advrasing == 3) {
+					} else if (dxyswhcd == 3) {
 						yxd += System.Convert.ToSingle(3);
-					} else if (advrasing == 4) {
+					} else if (dxyswhcd == 4) {
 						yxd += System.Convert.ToSingle(2);
-					} else if (advrasing == 5) {
+					} else if (dxyswhcd == 5) {
 						yxd += System.Convert.ToSingle(1);
 					}
 					//岗位技能
-					manager = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_15"]);
-					if (manager == 1) {
+					gwjndbcd = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_15"]);
+					if (gwjndbcd == 1) {
 						yxd += System.Convert.ToSingle(5);
-					} else if (manager == 2) {
+					} else if (gwjndbcd == 2) {
 						yxd += System.Convert.ToSingle(4);
-					} else if (manager == 3) {
+					} else if (gwjndbcd == 3) {
 						yxd += System.Convert.ToSingle(3);
-					} else if (manager == 4) {
+					} else if (gwjndbcd == 4) {
 						yxd += System.Convert.ToSingle(2);
-					} else if (manager == 5) {
+					} else if (gwjndbcd == 5) {
 						yxd += System.Convert.ToSingle(1);
 					}
 					//设备利用率
-					sallall = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_16"]);
-					if (sallall == 1) {
+					sblyl = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_16"]);
+					if (sblyl == 1) {
 						yxd += System.Convert.ToSingle(8);
-					} else if (sallall == 2) {
+					} else if (sblyl == 2) {
 						yxd += System.Convert.ToSingle(8 * 0.8);
-					} else if (sallall == 3) {
+					} else if (sblyl == 3) {
 						yxd += System.Convert.ToSingle(8 * 0.6);
-					} else if (sallall == 4) {
+					} else if (sblyl == 4) {
 						yxd += System.Convert.ToSingle(8 * 0.4);
-					} else if (sallall == 5) {
+					} else if (sblyl == 5) {
 						yxd += System.Convert.ToSingle(8 * 0.2);
 					}
 					//研发费用比
-					facilities = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_17"]);
-					if (facilities == 1) {
+					yffyzxssrdze = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_17"]);
+					if (yffyzxssrdze == 1) {
 						yxd += System.Convert.ToSingle(2);
-					} else if (facilities == 2) {
+					} else if (yffyzxssrdze == 2) {
 						yxd += System.Convert.ToSingle(2 * 0.8);
-					} else if (facilities == 3) {
+					} else if (yffyzxssrdze == 3) {
 						yxd += System.Convert.ToSingle(2 * 0.6);
-					} else if (facilities == 4) {
+					} else if (yffyzxssrdze == 4) {
 						yxd += System.Convert.ToSingle(2 * 0.4);
-					} else if (facilities == 5) {
+					} else if (yffyzxssrdze == 5) {
 						yxd += System.Convert.ToSingle(2 * 0.2);
 					}
 					//基础设施
-					evataeness = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_18"]);
-					if (evataeness == 1) {
+					jbss = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_18"]);
+					if (jbss == 1) {
 						yxd += 10;
-					} else if (evataeness == 2) {
+					} else if (jbss == 2) {
 						yxd += 8;
-					} else if (evataeness == 3) {
+					} else if (jbss == 3) {
 						yxd += 6;
-					} else if (evataeness == 4) {
+					} else if (jbss == 4) {
 						yxd += 4;
-					} else if (evataeness == 5) {
+					} else if (jbss == 5) {
 						yxd += 2;
 					}
 					//社会贡献
-					int Societys = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_19"]);
-					if (Societys == 1) {
+					int shgx = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_19"]);
+					if (shgx == 1) {
 						yxd += 10;
-					} else if (Societys == 2) {
+					} else if (shgx == 2) {
 						yxd += 8;
-					} else if (Societys == 3) {
+					} else if (shgx == 3) {
 						yxd += 6;
-					} else if (Societys == 4) {
+					} else if (shgx == 4) {
 						yxd += 4;
-					} else if (Societys == 5) {
+					} else if (shgx == 5) {
 						yxd += 2;
 					}
 				} 

@@ -2164,37 +2164,25 @@ namespace Evaluating
 						// 10, Con_B_47 = 90 and Con_B_48 = 110 give 10 / ((90 + 110) / 2) × 100 =
 						// 10. A zero divisor yields infinity or NaN rather than an exception.
 						double RoeYOY = System.Convert.ToDouble(dtCon.Rows[0]["Con_C_34"]) / ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_47"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_48"])) / 2) * 100;
-						double ROIC = 0;
-						ROIC = (System.Convert.ToDouble(dtCon.Rows[0]["Con_C_30"])) / ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_49"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_50"])) / 2) * 100;
-						double NetAsset2Liability = 0;
-						NetAsset2Liability = (System.Convert.ToDouble(dtCon.Rows[0]["Con_B_48"])) / (System.Convert.ToDouble(dtCon.Rows[0]["Con_B_47"])) * 100;
-						double FreeCashToLiabilitiesBalance = 0;
-						FreeCashToLiabilitiesBalance = ((System.Convert.ToDouble(dtCon.Rows[0]["Con_C_2"]) - System.Convert.ToDouble(dtCon.Rows[0]["Con_C_8"])) / System.Convert.ToDouble(dtCon.Rows[0]["Con_C_6"])) * 100;
-						double IncomeTaxPaid = 0;
-						IncomeTaxPaid = (System.Convert.ToDouble(dtCon.Rows[0]["Con_B_67"])) / (System.Convert.ToDouble(dtCon.Rows[0]["Con_B_30"])) * 100;
-						double CurrentAssetProfitPer = 0;
-						CurrentAssetProfitPer = (System.Convert.ToDouble(dtCon.Rows[0]["Con_B_30"])) / ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_10"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_18"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_20"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_28"]))) * 100;
+						double ROIC = (System.Convert.ToDouble(dtCon.Rows[0]["Con_C_30"])) / ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_49"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_50"])) / 2) * 100;
+						double NetAsset2Liability = (System.Convert.ToDouble(dtCon.Rows[0]["Con_B_48"])) / (System.Convert.ToDouble(dtCon.Rows[0]["Con_B_47"])) * 100;
+						double FreeCashToLiabilitiesBalance = ((System.Convert.ToDouble(dtCon.Rows[0]["Con_C_2"]) - System.Convert.ToDouble(dtCon.Rows[0]["Con_C_8"])) / System.Convert.ToDouble(dtCon.Rows[0]["Con_C_6"])) * 100;
+						double IncomeTaxPaid = (System.Convert.ToDouble(dtCon.Rows[0]["Con_B_67"])) / (System.Convert.ToDouble(dtCon.Rows[0]["Con_B_30"])) * 100;
+						double CurrentAssetProfitPer = (System.Convert.ToDouble(dtCon.Rows[0]["Con_B_30"])) / ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_10"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_18"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_20"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_28"]))) * 100;
 						财务效益 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 1, RoeYOY, ROIC, NetAsset2Liability, FreeCashToLiabilitiesBalance, IncomeTaxPaid, CurrentAssetProfitPer));
-						double NetCurrnentProfitPer = 0;
-						NetCurrnentProfitPer = (System.Convert.ToDouble(dtCon.Rows[0]["Con_C_2"])) / ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_49"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_50"])) / 2) * 100;
-						double NetBussinessProfitPer = 0;
-						NetBussinessProfitPer = (System.Convert.ToDouble(dtCon.Rows[0]["Con_C_2"])) / ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_25"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_26"])) / 2) * 100;
-						double SellExepensesPer = 0;
-						SellExepensesPer = (System.Convert.ToDouble(dtCon.Rows[0]["Con_C_8"])) / ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_21"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_22"])) / 2) * 100;
-						double ProfitSalePer = 0;
-						ProfitSalePer = (System.Convert.ToDouble(dtCon.Rows[0]["Con_C_2"])) / ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_9"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_10"])) / 2) * 100;
+						double NetCurrnentProfitPer = (System.Convert.ToDouble(dtCon.Rows[0]["Con_C_2"])) / ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_49"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_50"])) / 2) * 100;
+						double NetBussinessProfitPer = (System.Convert.ToDouble(dtCon.Rows[0]["Con_C_2"])) / ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_25"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_26"])) / 2) * 100;
+						double SellExepensesPer = (System.Convert.ToDouble(dtCon.Rows[0]["Con_C_8"])) / ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_21"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_22"])) / 2) * 100;
+						double ProfitSalePer = (System.Convert.ToDouble(dtCon.Rows[0]["Con_C_2"])) / ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_9"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_10"])) / 2) * 100;
 						// Only four indicators are scored here, for a maximum of 20. The fixed 3
 						// that follows lifts this group to a maximum of 23.
 						资产营运 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 2, NetCurrnentProfitPer, NetBussinessProfitPer, SellExepensesPer, ProfitSalePer, 0, 0));
 						// Fixed points added on the statement path only.
 						资产营运 += 3;
 						double ROA = System.Convert.ToDouble(dtCon.Rows[0]["Con_B_62"]) / ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_50"]))) * 100;
-						double CurrentZC2XJL = 0;
-						CurrentZC2XJL = (System.Convert.ToDouble(dtCon.Rows[0]["Con_C_30"])) / ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_64"]))) * 100;
-						double LRCurrert = 0;
-						LRCurrert = (System.Convert.ToDouble(dtCon.Rows[0]["Con_B_66"])) / ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_4"]))) * 100;
-						double COGS = 0;
-						COGS = ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_6"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_54"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_56"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_10"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_14"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_58"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_60"])) / System.Convert.ToDouble(dtCon.Rows[0]["Con_B_4"])) * 100;
+						double CurrentZC2XJL = (System.Convert.ToDouble(dtCon.Rows[0]["Con_C_30"])) / ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_64"]))) * 100;
+						double LRCurrert = (System.Convert.ToDouble(dtCon.Rows[0]["Con_B_66"])) / ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_4"]))) * 100;
+						double COGS = ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_6"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_54"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_56"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_10"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_14"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_58"]) + System.Convert.ToDouble(dtCon.Rows[0]["Con_B_60"])) / System.Convert.ToDouble(dtCon.Rows[0]["Con_B_4"])) * 100;
 						偿债能力 += System.Convert.ToInt32(this.Get_Parameter(HY, GGMS, 3, ROA, CurrentZC2XJL, LRCurrert, COGS, 0, 0));
 						double NetAsset = ((System.Convert.ToDouble(dtCon.Rows[0]["Con_B_48"])) - System.Convert.ToDouble(dtCon.Rows[0]["Con_B_47"])) / System.Convert.ToDouble(dtCon.Rows[0]["Con_B_47"]) * 100;
 						// Only indicator b carries a value; the 0 placeholders can still score,
@@ -2259,7 +2247,7 @@ namespace Evaluating
 					// Codes 1 to 5 here give the full weight times 1, 0.8, 0.6, 0.4 and 0.2. For
 					// example, code 2 gives 3 × 0.8 = 2.4.
 					if (cpdbqk == 1) {
-						yxd += System.Convert.ToSingle(3);
+						yxd += 3;
 					} else if (cpdbqk == 2) {
 						yxd += System.Convert.ToSingle(3 * 0.8);
 					} else if (cpdbqk == 3) {
@@ -2272,7 +2260,7 @@ namespace Evaluating
 					//产销比
 					cxl = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_5"]);
 					if (cxl == 1) {
-						yxd += System.Convert.ToSingle(3);
+						yxd += 3;
 					} else if (cxl == 2) {
 						yxd += System.Convert.ToSingle(3 * 0.8);
 					} else if (cxl == 3) {
@@ -2285,7 +2273,7 @@ namespace Evaluating
 					//售后服务质量
 					shfwzl = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_6"]);
 					if (shfwzl == 1) {
-						yxd += System.Convert.ToSingle(2);
+						yxd += 2;
 					} else if (shfwzl == 2) {
 						yxd += System.Convert.ToSingle(2 * 0.8);
 					} else if (shfwzl == 3) {
@@ -2298,7 +2286,7 @@ namespace Evaluating
 					//销售
 					cpyxfw = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_7"]);
 					if (cpyxfw == 1) {
-						yxd += System.Convert.ToSingle(2);
+						yxd += 2;
 					} else if (cpyxfw == 2) {
 						yxd += System.Convert.ToSingle(2 * 0.8);
 					} else if (cpyxfw == 3) {
@@ -2326,7 +2314,7 @@ namespace Evaluating
 					//企业状况
 					qyzzjg = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_9"]);
 					if (qyzzjg == 1) {
-						yxd += System.Convert.ToSingle(4);
+						yxd += 4;
 					} else if (qyzzjg == 2) {
 						yxd += System.Convert.ToSingle(4 * 0.8);
 					} else if (qyzzjg == 3) {
@@ -2339,7 +2327,7 @@ namespace Evaluating
 					//内部规章制度
 					nbgzzd = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_10"]);
 					if (nbgzzd == 1) {
-						yxd += System.Convert.ToSingle(3);
+						yxd += 3;
 					} else if (nbgzzd == 2) {
 						yxd += System.Convert.ToSingle(3 * 0.8);
 					} else if (nbgzzd == 3) {
@@ -2352,7 +2340,7 @@ namespace Evaluating
 					//安全责任
 					aqzrsg = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_11"]);
 					if (aqzrsg == 1) {
-						yxd += System.Convert.ToSingle(3);
+						yxd += 3;
 					} else if (aqzrsg == 2) {
 						yxd += System.Convert.ToSingle(3 * 0.8);
 					} else if (aqzrsg == 3) {
@@ -2392,33 +2380,33 @@ namespace Evaluating
 					dxyswhcd = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_14"]);
 					// Items with weight 5 step down by 1 per code, giving 5, 4, 3, 2 and 1.
 					if (dxyswhcd == 1) {
-						yxd += System.Convert.ToSingle(5);
+						yxd += 5;
 					} else if (dxyswhcd == 2) {
-						yxd += System.Convert.ToSingle(4);
+						yxd += 4;
 					} else if (dxyswhcd == 3) {
-						yxd += System.Convert.ToSingle(3);
+						yxd += 3;
 					} else if (dxyswhcd == 4) {
-						yxd += System.Convert.ToSingle(2);
+						yxd += 2;
 					} else if (dxyswhcd == 5) {
-						yxd += System.Convert.ToSingle(1);
+						yxd += 1;
 					}
 					//岗位技能
 					gwjndbcd = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_15"]);
 					if (gwjndbcd == 1) {
-						yxd += System.Convert.ToSingle(5);
+						yxd += 5;
 					} else if (gwjndbcd == 2) {
-						yxd += System.Convert.ToSingle(4);
+						yxd += 4;
 					} else if (gwjndbcd == 3) {
-						yxd += System.Convert.ToSingle(3);
+						yxd += 3;
 					} else if (gwjndbcd == 4) {
-						yxd += System.Convert.ToSingle(2);
+						yxd += 2;
 					} else if (gwjndbcd == 5) {
-						yxd += System.Convert.ToSingle(1);
+						yxd += 1;
 					}
 					//设备利用率
 					sblyl = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_16"]);
 					if (sblyl == 1) {
-						yxd += System.Convert.ToSingle(8);
+						yxd += 8;
 					} else if (sblyl == 2) {
 						yxd += System.Convert.ToSingle(8 * 0.8);
 					} else if (sblyl == 3) {
@@ -2431,7 +2419,7 @@ namespace Evaluating
 					//研发费用比
 					yffyzxssrdze = System.Convert.ToInt32(dtWhole.Rows[0]["Whole_17"]);
 					if (yffyzxssrdze == 1) {
-						yxd += System.Convert.ToSingle(2);
+						yxd += 2;
 					} else if (yffyzxssrdze == 2) {
 						yxd += System.Convert.ToSingle(2 * 0.8);
 					} else if (yffyzxssrdze == 3) {
@@ -2476,7 +2464,7 @@ namespace Evaluating
 				lbSorce19.Text = yxd.ToString("0.0") + " 分";
 				// The four financial group scores add up to at most 30 + 25 + 20 + 25 = 100 and
 				// carry a weight of 0.6. For example, a financial sum of 80 gives 48.
-				lbSorce11.Text = (System.Convert.ToDouble((财务效益 + 资产营运 + 偿债能力 + 发展能力)) * 0.6).ToString() + " 分";
+				lbSorce11.Text = ((财务效益 + 资产营运 + 偿债能力 + 发展能力) * 0.6).ToString() + " 分";
 				// The qualitative score is first rounded to one decimal, the same value lbSorce19
 				// shows, and then weighted by 0.4. For example, 71.34 becomes 71.3, which gives
 				// 28.52.
@@ -2484,12 +2472,12 @@ namespace Evaluating
 				// The total is the financial sum times 0.6 plus the rounded qualitative score
 				// times 0.4. For example, 80 × 0.6 + 71.3 × 0.4 = 76.52. Get_JB then receives 77,
 				// which grades BBB.
-				lbSorce10.Text = (System.Convert.ToDouble((财务效益 + 资产营运 + 偿债能力 + 发展能力)) * 0.6 + (System.Convert.ToDouble(yxd.ToString("0.0"))) * 0.4).ToString() + " 分";
+				lbSorce10.Text = ((财务效益 + 资产营运 + 偿债能力 + 发展能力) * 0.6 + (System.Convert.ToDouble(yxd.ToString("0.0"))) * 0.4).ToString() + " 分";
 				// The weighted total is cut to an int before grading, and Convert.ToInt32 on a
 				// double rounds half to even. For example, 90.5 becomes 90 and grades A, while
 				// 91.5 becomes 92 and grades AA. Grading is therefore done on the rounded value,
 				// not on the text shown in lbSorce10.
-				this.lbSorce13.Text = this.Get_JB(System.Convert.ToInt32(System.Convert.ToDouble((财务效益 + 资产营运 + 偿债能力 + 发展能力)) * 0.6 + System.Convert.ToDouble(yxd.ToString("0.0")) * 0.4));
+				this.lbSorce13.Text = this.Get_JB(System.Convert.ToInt32((财务效益 + 资产营运 + 偿债能力 + 发展能力) * 0.6 + System.Convert.ToDouble(yxd.ToString("0.0")) * 0.4));
 
 				// The result table is hidden at design time and is only shown after a calculation.
 				lbSorce15.Visible = true;
